@@ -10,9 +10,11 @@ using Volo.Abp.VirtualFileSystem;
 
 namespace Volo.Abp.Localization
 {
-    public class LocalizationResourceNameAttribute(string name) : Attribute
+    public class LocalizationResourceNameAttribute : Attribute
     {
-        public string Name { get; } = name;
+        public LocalizationResourceNameAttribute(string name)
+        {
+        }
     }
 
     public class AbpLocalizationOptions
